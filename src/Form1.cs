@@ -10,7 +10,6 @@ using System.Text.RegularExpressions;
 
 using System.Data;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 
 namespace Agnitio
@@ -138,39 +137,7 @@ namespace Agnitio
 
 
                 //Now out with the old and back with the new.
-                try
-                {
-                    // The connection closed above is reopened to rebuild the profile lists after
-                    // the delete.
-                    sconnection.Open();
-                    SQLiteDataReader relreader = null;
-                    // All four profile combos are emptied before refilling. Otherwise the deleted
-                    // name would stay listed and the remaining names would appear twice.
-                    AppProf.Properties.Items.Clear();
-                    vAppProf.Properties.Items.Clear();
-                    rAppProf.Properties.Items.Clear();
-                    amAppProf.Properties.Items.Clear();
-                    SQLiteCommand reviewcommand = new SQLiteCommand("SELECT ApplicationName FROM profiles", sconnection);
-                    relreader = reviewcommand.ExecuteReader();
-
-                    while (relreader.Read())
-                    {
-                        // The query selects one column, so each row adds one name to each combo.
-                        for (int index = 0; index < relreader.FieldCount; index++)
-                        {
-                            AppProf.Properties.Items.Add(relreader.GetValue(index).ToString());
-                            vAppProf.Properties.Items.Add(relreader.GetValue(index).ToString());
-                            rAppProf.Properties.Items.Add(relreader.GetValue(index).ToString());
-                            amAppProf.Properties.Items.Add(relreader.GetValue(index).ToString());
-                        }
-
-                    }
-
-                }
-                catch
-                {
-                    XtraMessageBox.Show("Unable to retrieve Application Names from the database");
-                }
+                loadProfileNames();
                 //End 
             }
 
@@ -181,6 +148,81 @@ namespace Agnitio
         }
         #endregion
         
+        #region Load
+
+        /// <summary>
+        /// Reads the database and report paths from configuration.s3db, then lists the profiles.
+        /// </summary>
+        private void Form1_Load(object sender, System.EventArgs e)
+        {
+            SQLiteConnection conn = new SQLiteConnection("Data Source=" + progPath + "\\Agnitio\\configuration.s3db;Version=3;New=False;Compress=True;FailIfMissing=True");
+            try
+            {
+                conn.Open();
+                SQLiteDataReader reader = new SQLiteCommand("SELECT databasepath, reportpath FROM path", conn).ExecuteReader();
+                if (reader.Read())
+                {
+                    dPath = reader.GetValue(0).ToString();
+                    rPath = reader.GetValue(1).ToString();
+                }
+                reader.Close();
+            }
+            catch
+            {
+                XtraMessageBox.Show("Unable to read the database and report paths from the configuration database");
+            }
+            finally
+            {
+                conn.Close();
+            }
+            loadProfileNames();
+        }
+
+        /// <summary>
+        /// Refills the four profile combos with the application names in the profiles table.
+        /// </summary>
+        private void loadProfileNames()
+        {
+            SQLiteConnection sconnection = new SQLiteConnection("Data Source=" + dPath + ";Version=3;New=False;Compress=True;FailIfMissing=True");
+            try
+            {
+                sconnection.Open();
+                SQLiteDataReader relreader = null;
+                // All four profile combos are emptied before refilling. Otherwise the deleted
+                // name would stay listed and the remaining names would appear twice.
+                AppProf.Properties.Items.Clear();
+                vAppProf.Properties.Items.Clear();
+                rAppProf.Properties.Items.Clear();
+                amAppProf.Properties.Items.Clear();
+                SQLiteCommand reviewcommand = new SQLiteCommand("SELECT ApplicationName FROM profiles", sconnection);
+                relreader = reviewcommand.ExecuteReader();
+
+                while (relreader.Read())
+                {
+                    // The query selects one column, so each row adds one name to each combo.
+                    for (int index = 0; index < relreader.FieldCount; index++)
+                    {
+                        AppProf.Properties.Items.Add(relreader.GetValue(index).ToString());
+                        vAppProf.Properties.Items.Add(relreader.GetValue(index).ToString());
+                        rAppProf.Properties.Items.Add(relreader.GetValue(index).ToString());
+                        amAppProf.Properties.Items.Add(relreader.GetValue(index).ToString());
+                    }
+
+                }
+                relreader.Close();
+            }
+            catch
+            {
+                XtraMessageBox.Show("Unable to retrieve Application Names from the database");
+            }
+            finally
+            {
+                sconnection.Close();
+            }
+        }
+
+        #endregion
+
         #region Save
 
         // Save Changes Button

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace Agnitio
+{
+    public partial class Form1 : Form
+    {
+        private void loadReportVerify() { }
+    }
+}
