@@ -903,6 +903,11 @@ namespace Agnitio
             InitializeComponentPart2();
             InitializeComponentPart5();
             InitializeComponentPart6();
+            InitializeComponentReview();
+            InitializeComponentProfiles();
+            InitializeComponentReports();
+            InitializeComponentMetrics();
+            InitializeComponentGuidance();
             InitializeComponentPart7();
         }
 

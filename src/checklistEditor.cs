@@ -10,6 +10,12 @@ namespace Agnitio
     public partial class checklistEditor : System.Windows.Forms.Form
     {
 
+        /// <summary>
+        /// The characters a checklist question may hold: letters, digits, whitespace and the
+        /// listed punctuation. Form1's free-text fields accept the same characters.
+        /// </summary>
+        internal const string QuestionRule = @"^[a-zA-Z0-9àáâãäåăćĉċčçèéêëēĕėěğĝġĥìíîïĩĭĵĺñńňòóôõöōŏőŕřśŝšşùúûüũūŭűŵŷýÿźżžÀÁÂÃÄÅĂßĆĈĊČÇÈÉÊËĒĔĖĚĞĜĠĤÌÍÎÏĨĬĹĴÑŃŇÒÓÔÕÖŌŎŐŔŘŚŜŠŞÙÚÛÜŨŪŬŰŴŶÝŸŹŻŽ\-_.,'*?¡¿%{}()\[\]\\\/$:;+&@|~#""!&=<>^\b\s]*$";
+
         private string dPath = "";
         private string rPath = "";
 
@@ -116,7 +122,7 @@ namespace Agnitio
                 // The question text has to be made up only of letters, digits, whitespace and the
                 // listed punctuation. An empty string also matches, but the blank check above has
                 // already rejected it.
-                if (!System.Text.RegularExpressions.Regex.IsMatch(c3.Value.ToString(), @"^[a-zA-Z0-9àáâãäåăćĉċčçèéêëēĕėěğĝġĥìíîïĩĭĵĺñńňòóôõöōŏőŕřśŝšşùúûüũūŭűŵŷýÿźżžÀÁÂÃÄÅĂßĆĈĊČÇÈÉÊËĒĔĖĚĞĜĠĤÌÍÎÏĨĬĹĴÑŃŇÒÓÔÕÖŌŎŐŔŘŚŜŠŞÙÚÛÜŨŪŬŰŴŶÝŸŹŻŽ\-_.,'*?¡¿%{}()\[\]\\\/$:;+&@|~#""!&=<>^\b\s]*$"))
+                if (!System.Text.RegularExpressions.Regex.IsMatch(c3.Value.ToString(), QuestionRule))
                 {
                     // A failing row is only counted and skipped, so the loop goes on and still
                     // saves the rows that pass.
