@@ -44,13 +44,17 @@ namespace GoogleChartSharp
         private readonly int width, height;
         private readonly List<ChartAxis> axes = new List<ChartAxis>();
         private readonly List<ShapeMarker> markers = new List<ShapeMarker>();
-        private int[] data = new int[0];
-        private string[] colors;
+        private float[][] data = new float[0][];
+        private string[] colors, legend;
+        protected string[] labels;
 
         protected Chart(int width, int height) { this.width = width; this.height = height; }
         protected abstract string TypeCode { get; }
 
-        public void SetData(int[] values) { data = values; }
+        public void SetData(int[] values) { SetData(new[] { values }); }
+        public void SetData(int[][] datasets) { data = datasets.Select(d => d.Select(v => (float)v).ToArray()).ToArray(); }
+        public void SetData(float[] values) { data = new[] { values }; }
+        public void SetLegend(string[] datasetLabels) { legend = datasetLabels; }
         public void SetDatasetColors(string[] datasetColors) { colors = datasetColors; }
         public void AddAxis(ChartAxis axis) { axes.Add(axis); }
         public void AddShapeMarker(ShapeMarker marker) { markers.Add(marker); }
@@ -59,11 +63,16 @@ namespace GoogleChartSharp
         {
             var inv = CultureInfo.InvariantCulture;
             var parts = new List<string> { "cht=" + TypeCode, "chs=" + width + "x" + height };
-            parts.Add("chd=t:" + string.Join(",", data.Select(v => v.ToString(inv))));
-            if (data.Length > 0)
-                parts.Add("chds=" + System.Math.Min(0, data.Min()) + "," + System.Math.Max(1, data.Max()));
+            float[] all = data.SelectMany(d => d).ToArray();
+            parts.Add("chd=t:" + string.Join("|", data.Select(d => string.Join(",", d.Select(v => v.ToString(inv))))));
+            if (all.Length > 0)
+                parts.Add("chds=" + System.Math.Min(0, all.Min()).ToString(inv) + "," + System.Math.Max(1, all.Max()).ToString(inv));
             if (colors != null && colors.Length > 0)
                 parts.Add("chco=" + string.Join(",", colors));
+            if (legend != null)
+                parts.Add("chdl=" + string.Join("|", legend));
+            if (labels != null)
+                parts.Add("chl=" + string.Join("|", labels));
             if (axes.Count > 0)
             {
                 parts.Add("chxt=" + string.Join(",", axes.Select(a => AxisCode(a.Type))));
@@ -94,5 +103,12 @@ namespace GoogleChartSharp
     {
         public LineChart(int width, int height) : base(width, height) { }
         protected override string TypeCode { get { return "lc"; } }
+    }
+
+    public class PieChart : Chart
+    {
+        public PieChart(int width, int height) : base(width, height) { }
+        protected override string TypeCode { get { return "p"; } }
+        public void SetPieChartLabels(string[] sliceLabels) { labels = sliceLabels; }
     }
 }
