@@ -32,9 +32,10 @@ namespace Agnitio
                 {
                     // The path must start with a drive letter (accented letters included) and a
                     // colon, or with two backslashes. After that come backslash-separated segments
-                    // that contain none of / : * ? < > " |. For example, "C:\Reports\r.pdf" passes
-                    // and "Reports\r.pdf" fails.
-                    if (!System.Text.RegularExpressions.Regex.IsMatch(reportPath.Text, "^(([a-zA-ZàáâãäåăćĉċčçèéêëēĕėěğĝġĥìíîïĩĭĵĺñńňòóôõöōŏőŕřśŝšşùúûüũūŭűŵŷýÿźżžÀÁÂÃÄÅĂßĆĈĊČÇÈÉÊËĒĔĖĚĞĜĠĤÌÍÎÏĨĬĹĴÑŃŇÒÓÔÕÖŌŎŐŔŘŚŜŠŞÙÚÛÜŨŪŬŰŴŶÝŸŹŻŽ]\\:)|(\\\\))(\\\\{1}|((\\\\{1})[^\\\\]([^/:*?<>\"|]*))+)$"))
+                    // that contain none of / : * ? < > " |. A path rooted at / with /-separated
+                    // segments free of those characters passes too. For example, "C:\Reports\r.pdf"
+                    // and "/home/r/Reports/r.pdf" pass and "Reports\r.pdf" fails.
+                    if (!System.Text.RegularExpressions.Regex.IsMatch(reportPath.Text, "^(([a-zA-ZàáâãäåăćĉċčçèéêëēĕėěğĝġĥìíîïĩĭĵĺñńňòóôõöōŏőŕřśŝšşùúûüũūŭűŵŷýÿźżžÀÁÂÃÄÅĂßĆĈĊČÇÈÉÊËĒĔĖĚĞĜĠĤÌÍÎÏĨĬĹĴÑŃŇÒÓÔÕÖŌŎŐŔŘŚŜŠŞÙÚÛÜŨŪŬŰŴŶÝŸŹŻŽ]\\:)|(\\\\))(\\\\{1}|((\\\\{1})[^\\\\]([^/:*?<>\"|]*))+)$|^(/[^/:*?<>\"|]+)+$"))
                     {
                         XtraMessageBox.Show("Invalid characters in Report Path field");
                         return;
@@ -42,7 +43,7 @@ namespace Agnitio
 
                     // FileMode.Open throws if the file does not exist rather than creating it.
                     // FileAccess.Read leaves the report unchanged.
-                    using (Stream reportStream = new FileStream(" " + reportPath.Text + " ", FileMode.Open, FileAccess.Read))
+                    using (Stream reportStream = new FileStream(reportPath.Text, FileMode.Open, FileAccess.Read))
                     {
                         // The whole stream is hashed, so any change to the report's bytes changes
                         // the hash.

@@ -77,4 +77,29 @@ namespace ComponentFactory.Krypton.Toolkit
     }
 
     public class KryptonDataGridViewTextBoxColumn : DataGridViewTextBoxColumn { }
+
+    /// <summary>A check box column whose cells are ticked when their value equals TrueValue
+    /// (Windows Forms does this; Mono ticks only bool values).</summary>
+    public class KryptonDataGridViewCheckBoxColumn : DataGridViewCheckBoxColumn
+    {
+        public KryptonDataGridViewCheckBoxColumn() { CellTemplate = new CheckBoxCell(); }
+
+        class CheckBoxCell : DataGridViewCheckBoxCell
+        {
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                if (TrueValue != null && value != null) return value.Equals(TrueValue);
+                return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
+
+            // Mono draws the box from the raw value, so the box is drawn here from the formatted one.
+            protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates elementState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
+            {
+                base.Paint(graphics, clipBounds, cellBounds, rowIndex, elementState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts & ~DataGridViewPaintParts.ContentForeground);
+                if ((paintParts & DataGridViewPaintParts.ContentForeground) != 0)
+                    CheckBoxRenderer.DrawCheckBox(graphics, new Point(cellBounds.X + (cellBounds.Width - 13) / 2, cellBounds.Y + (cellBounds.Height - 13) / 2),
+                        true.Equals(formattedValue) ? System.Windows.Forms.VisualStyles.CheckBoxState.CheckedNormal : System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
+            }
+        }
+    }
 }
