@@ -263,12 +263,13 @@ namespace Agnitio
                 theD.CheckPathExists = true;
 
                 // The file must start with a drive letter and colon, or with a backslash, and no
-                // segment may hold / : * ? < > " |. For example, C:\Data\list.s3db passes. On
-                // rejection the text box keeps its old value.
+                // segment may hold / : * ? < > " |. For example, C:\Data\list.s3db passes. A path
+                // rooted at / with / between its parts passes too when no part holds : * ? < > " |,
+                // for example /home/user/list.s3db. On rejection the text box keeps its old value.
                 if (theD.ShowDialog() == DialogResult.OK)
                 {
                     //There are invalid characters in the path of the database file
-                    if (!Regex.IsMatch(theD.FileName.ToString(), @"^(([a-zA-Z" +
+                    if (!Regex.IsMatch(theD.FileName.ToString(), @"^(/[^/:*?<>""|]+)+$|^(([a-zA-Z" +
                             "àáâãäåăćĉċčçèéêëēĕėěğĝġĥìíîïĩĭĵĺñ" +
                             "ńňòóôõöōŏőŕřśŝšşùúûüũūŭűŵŷýÿźżžÀÁÂÃÄÅĂ" +
                             "ßĆĈĊČÇÈÉÊËĒĔĖĚĞĜĠĤÌÍÎÏĨĬĹĴ" +
@@ -296,7 +297,7 @@ namespace Agnitio
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
                 //There are invalid characters in the path of the report folder
-                if (!Regex.IsMatch(folderBrowserDialog1.SelectedPath.ToString(), @"^(([a-zA-Z" +
+                if (!Regex.IsMatch(folderBrowserDialog1.SelectedPath.ToString(), @"^(/[^/:*?<>""|]+)+$|^(([a-zA-Z" +
                         "àáâãäåăćĉċčçèéêëēĕėěğĝġĥìíîïĩĭĵĺñ" +
                         "ńňòóôõöōŏőŕřśŝšşùúûüũūŭűŵŷýÿźżžÀÁÂÃÄÅĂ" +
                         "ßĆĈĊČÇÈÉÊËĒĔĖĚĞĜĠĤÌÍÎÏĨĬĹĴ" +
