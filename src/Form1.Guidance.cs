@@ -31,11 +31,6 @@ namespace Agnitio
             Close();
         }
 
-        private void Guidance_Load(object sender, EventArgs e)
-        {
-            loadGuidance();
-        }
-
         /// <summary>
         /// Refills principleCombo with the principle names and questionsCombo with the questions.
         /// </summary>

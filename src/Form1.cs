@@ -151,7 +151,8 @@ namespace Agnitio
         #region Load
 
         /// <summary>
-        /// Reads the database and report paths from configuration.s3db, then lists the profiles.
+        /// Reads the database and report paths from configuration.s3db, then lists the profiles,
+        /// the principles and the questions.
         /// </summary>
         private void Form1_Load(object sender, System.EventArgs e)
         {
@@ -176,6 +177,7 @@ namespace Agnitio
                 conn.Close();
             }
             loadProfileNames();
+            loadGuidance();
         }
 
         /// <summary>

@@ -20,9 +20,8 @@ namespace Agnitio.Tests
 
         static bool Listed(Form1 form, string app)
         {
-            // rAppProf and amAppProf sit on pages placed by other parts, so the fields are read.
             foreach (string c in new[] { "AppProf", "vAppProf", "rAppProf", "amAppProf" })
-                if (!((ComboBoxEdit)typeof(Form1).GetField(c, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form)).Properties.Items.Contains(app)) return false;
+                if (!TestHost.Find<ComboBoxEdit>(form, c).Properties.Items.Contains(app)) return false;
             return true;
         }
 

@@ -14,7 +14,8 @@ namespace Agnitio.Tests
             {
                 Assert.Equal(Path.Combine(Form1.progPath, "Agnitio", "checklist.s3db"), Form1.dPath);
                 Assert.Equal(Path.Combine(Form1.progPath, "Reports"), Form1.rPath);
-                Assert.True(TestHost.Find<ComboBoxEdit>(form, "AppProf").Properties.Items.Contains("Payroll"));
+                foreach (string list in new[] { "AppProf", "vAppProf", "rAppProf", "amAppProf" })
+                    Assert.True(TestHost.Find<ComboBoxEdit>(form, list).Properties.Items.Contains("Payroll"), list);
                 Assert.Empty(XtraMessageBox.Shown);
             }
             finally { form.Close(); }
