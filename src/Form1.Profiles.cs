@@ -81,37 +81,37 @@ namespace Agnitio
         // Clear button of page 2.
         private void ClearAppProf_Click(object sender, System.EventArgs e)
         {
-                ApplicationName.Text = "";
-                ApplicationDescription.Text = "";
-                DesignedByCombo.Text = "";
-                DevelopedBy.Text = "";
-                HostedLoc.Text = "";
-                FacingCombo.Text = "";
-                PIIcheck.Checked = false;
-                CCcheck.Checked = false;
-                BankingCheck.Checked = false;
-                Healthcheck.Checked = false;
-                HRcheck.Checked = false;
-                Companycheck.Checked = false;
-                BusImpCombo.Text = "";
-                DataImpCombo.Text = "";
-                DataSenCombo.Text = "";
-                ASPcheck.Checked = false;
-                ASPNETcheck.Checked = false;
-                CSharpcheck.Checked = false;
-                Javacheck.Checked = false;
-                JScheck.Checked = false;
-                Perlcheck.Checked = false;
-                PHPcheck.Checked = false;
-                Pythoncheck.Checked = false;
-                Rubycheck.Checked = false;
-                VBNETcheck.Checked = false;
-                XMLcheck.Checked = false;
-                Othercheck.Checked = false;
-                Otherbox.Text = "";
-                Framework.Text = "";
-                Database.Text = "";
-                NotesBox.Text = "";
+            ApplicationName.Text = "";
+            ApplicationDescription.Text = "";
+            DesignedByCombo.Text = "";
+            DevelopedBy.Text = "";
+            HostedLoc.Text = "";
+            FacingCombo.Text = "";
+            PIIcheck.Checked = false;
+            CCcheck.Checked = false;
+            BankingCheck.Checked = false;
+            Healthcheck.Checked = false;
+            HRcheck.Checked = false;
+            Companycheck.Checked = false;
+            BusImpCombo.Text = "";
+            DataImpCombo.Text = "";
+            DataSenCombo.Text = "";
+            ASPcheck.Checked = false;
+            ASPNETcheck.Checked = false;
+            CSharpcheck.Checked = false;
+            Javacheck.Checked = false;
+            JScheck.Checked = false;
+            Perlcheck.Checked = false;
+            PHPcheck.Checked = false;
+            Pythoncheck.Checked = false;
+            Rubycheck.Checked = false;
+            VBNETcheck.Checked = false;
+            XMLcheck.Checked = false;
+            Othercheck.Checked = false;
+            Otherbox.Text = "";
+            Framework.Text = "";
+            Database.Text = "";
+            NotesBox.Text = "";
         }
 
         // Choosing a profile on page 3 shows it.
@@ -198,73 +198,49 @@ namespace Agnitio
         // Unlock the fields of page 3.
         private void ReadOnlyFalse()
         {
-            vApplicationName.Properties.ReadOnly = false;
-            vApplicationDescription.Properties.ReadOnly = false;
-            vDesignedByCombo.Properties.ReadOnly = false;
-            vDevelopedBy.Properties.ReadOnly = false;
-            vHostedLoc.Properties.ReadOnly = false;
-            vFacingCombo.Properties.ReadOnly = false;
-            vPIIcheck.Properties.ReadOnly = false;
-            vCCcheck.Properties.ReadOnly = false;
-            vBankingCheck.Properties.ReadOnly = false;
-            vHealthcheck.Properties.ReadOnly = false;
-            vHRcheck.Properties.ReadOnly = false;
-            vCompanycheck.Properties.ReadOnly = false;
-            vBusImpCombo.Properties.ReadOnly = false;
-            vDataImpCombo.Properties.ReadOnly = false;
-            vDataSenCombo.Properties.ReadOnly = false;
-            vASPcheck.Properties.ReadOnly = false;
-            vASPNETcheck.Properties.ReadOnly = false;
-            vCSharpcheck.Properties.ReadOnly = false;
-            vJavacheck.Properties.ReadOnly = false;
-            vJScheck.Properties.ReadOnly = false;
-            vPerlcheck.Properties.ReadOnly = false;
-            vPHPcheck.Properties.ReadOnly = false;
-            vPythoncheck.Properties.ReadOnly = false;
-            vRubycheck.Properties.ReadOnly = false;
-            vVBNETcheck.Properties.ReadOnly = false;
-            vXMLcheck.Properties.ReadOnly = false;
-            vOthercheck.Properties.ReadOnly = false;
-            vOtherbox.Properties.ReadOnly = false;
-            vFramework.Properties.ReadOnly = false;
-            vDatabase.Properties.ReadOnly = false;
-            vNotesBox.Properties.ReadOnly = false;
+            setProfileReadOnly(false);
         }
 
         // Lock the fields of page 3.
         private void ReadOnlyTrue()
         {
-            vApplicationName.Properties.ReadOnly = true;
-            vApplicationDescription.Properties.ReadOnly = true;
-            vDesignedByCombo.Properties.ReadOnly = true;
-            vDevelopedBy.Properties.ReadOnly = true;
-            vHostedLoc.Properties.ReadOnly = true;
-            vFacingCombo.Properties.ReadOnly = true;
-            vPIIcheck.Properties.ReadOnly = true;
-            vCCcheck.Properties.ReadOnly = true;
-            vBankingCheck.Properties.ReadOnly = true;
-            vHealthcheck.Properties.ReadOnly = true;
-            vHRcheck.Properties.ReadOnly = true;
-            vCompanycheck.Properties.ReadOnly = true;
-            vBusImpCombo.Properties.ReadOnly = true;
-            vDataImpCombo.Properties.ReadOnly = true;
-            vDataSenCombo.Properties.ReadOnly = true;
-            vASPcheck.Properties.ReadOnly = true;
-            vASPNETcheck.Properties.ReadOnly = true;
-            vCSharpcheck.Properties.ReadOnly = true;
-            vJavacheck.Properties.ReadOnly = true;
-            vJScheck.Properties.ReadOnly = true;
-            vPerlcheck.Properties.ReadOnly = true;
-            vPHPcheck.Properties.ReadOnly = true;
-            vPythoncheck.Properties.ReadOnly = true;
-            vRubycheck.Properties.ReadOnly = true;
-            vVBNETcheck.Properties.ReadOnly = true;
-            vXMLcheck.Properties.ReadOnly = true;
-            vOthercheck.Properties.ReadOnly = true;
-            vOtherbox.Properties.ReadOnly = true;
-            vFramework.Properties.ReadOnly = true;
-            vDatabase.Properties.ReadOnly = true;
-            vNotesBox.Properties.ReadOnly = true;
+            setProfileReadOnly(true);
+        }
+
+        // Locks or unlocks every field of page 3 but the profile list.
+        private void setProfileReadOnly(bool locked)
+        {
+            vApplicationName.Properties.ReadOnly = locked;
+            vApplicationDescription.Properties.ReadOnly = locked;
+            vDesignedByCombo.Properties.ReadOnly = locked;
+            vDevelopedBy.Properties.ReadOnly = locked;
+            vHostedLoc.Properties.ReadOnly = locked;
+            vFacingCombo.Properties.ReadOnly = locked;
+            vPIIcheck.Properties.ReadOnly = locked;
+            vCCcheck.Properties.ReadOnly = locked;
+            vBankingCheck.Properties.ReadOnly = locked;
+            vHealthcheck.Properties.ReadOnly = locked;
+            vHRcheck.Properties.ReadOnly = locked;
+            vCompanycheck.Properties.ReadOnly = locked;
+            vBusImpCombo.Properties.ReadOnly = locked;
+            vDataImpCombo.Properties.ReadOnly = locked;
+            vDataSenCombo.Properties.ReadOnly = locked;
+            vASPcheck.Properties.ReadOnly = locked;
+            vASPNETcheck.Properties.ReadOnly = locked;
+            vCSharpcheck.Properties.ReadOnly = locked;
+            vJavacheck.Properties.ReadOnly = locked;
+            vJScheck.Properties.ReadOnly = locked;
+            vPerlcheck.Properties.ReadOnly = locked;
+            vPHPcheck.Properties.ReadOnly = locked;
+            vPythoncheck.Properties.ReadOnly = locked;
+            vRubycheck.Properties.ReadOnly = locked;
+            vVBNETcheck.Properties.ReadOnly = locked;
+            vXMLcheck.Properties.ReadOnly = locked;
+            vOthercheck.Properties.ReadOnly = locked;
+            vOtherbox.Properties.ReadOnly = locked;
+            vFramework.Properties.ReadOnly = locked;
+            vDatabase.Properties.ReadOnly = locked;
+            vNotesBox.Properties.ReadOnly = locked;
         }
 
         /// <summary>
