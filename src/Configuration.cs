@@ -238,14 +238,14 @@ namespace Agnitio
         private void dPathText_KeyPress(object sender, KeyPressEventArgs e)
         {
             //Invalid characters for database path
-            if (!Regex.IsMatch(e.KeyChar.ToString(), @"^ ." + @" $"))
+            if (!Regex.IsMatch(e.KeyChar.ToString(), @"^[^*?<>""|]$"))
                 e.Handled = true;
         }
 
         private void rPathText_KeyPress(object sender, KeyPressEventArgs e)
         {
             //Invalid characters for report path
-            if (!Regex.IsMatch(e.KeyChar.ToString(), @"^ ." + @" $"))
+            if (!Regex.IsMatch(e.KeyChar.ToString(), @"^[^*?<>""|]$"))
                 e.Handled = true;
         }
 
@@ -253,34 +253,36 @@ namespace Agnitio
         {
             try
             {
-                OpenFileDialog theD = new OpenFileDialog();
-                theD.Title = "Please select a database file";
-                theD.Filter = "SQLite Files|*.s3db";
-                // Browsing starts in the Agnitio folder under the program path.
-                theD.InitialDirectory = progPathText + "\\Agnitio";
-                theD.AddExtension = true;
-                theD.CheckFileExists = true;
-                theD.CheckPathExists = true;
-
-                // The file must start with a drive letter and colon, or with a backslash, and no
-                // segment may hold / : * ? < > " |. For example, C:\Data\list.s3db passes. A path
-                // rooted at / with / between its parts passes too when no part holds : * ? < > " |,
-                // for example /home/user/list.s3db. On rejection the text box keeps its old value.
-                if (theD.ShowDialog() == DialogResult.OK)
+                using (OpenFileDialog theD = new OpenFileDialog())
                 {
-                    //There are invalid characters in the path of the database file
-                    if (!Regex.IsMatch(theD.FileName.ToString(), @"^(/[^/:*?<>""|]+)+$|^(([a-zA-Z" +
-                            "àáâãäåăćĉċčçèéêëēĕėěğĝġĥìíîïĩĭĵĺñ" +
-                            "ńňòóôõöōŏőŕřśŝšşùúûüũūŭűŵŷýÿźżžÀÁÂÃÄÅĂ" +
-                            "ßĆĈĊČÇÈÉÊËĒĔĖĚĞĜĠĤÌÍÎÏĨĬĹĴ" +
-                            "ÑŃŇÒÓÔÕÖŌŎŐŔŘŚŜŠŞÙÚÛÜŨŪŬŰŴŶÝŸŹŻŽ]" +
-                            "\\:)|(\\\\))(\\\\{1}|((\\\\{1})[^\\\\]([^/:*?<>\"|]*))+)$"))
-                    {
-                        XtraMessageBox.Show("Invalid characters in database path field");
-                        return;
-                    }
+                    theD.Title = "Please select a database file";
+                    theD.Filter = "SQLite Files|*.s3db";
+                    // Browsing starts in the Agnitio folder under the program path.
+                    theD.InitialDirectory = progPathText + "\\Agnitio";
+                    theD.AddExtension = true;
+                    theD.CheckFileExists = true;
+                    theD.CheckPathExists = true;
 
-                    dPathText.Text = theD.FileName.ToString();
+                    // The file must start with a drive letter and colon, or with a backslash, and no
+                    // segment may hold / : * ? < > " |. For example, C:\Data\list.s3db passes. A path
+                    // rooted at / with / between its parts passes too when no part holds : * ? < > " |,
+                    // for example /home/user/list.s3db. On rejection the text box keeps its old value.
+                    if (theD.ShowDialog() == DialogResult.OK)
+                    {
+                        //There are invalid characters in the path of the database file
+                        if (!Regex.IsMatch(theD.FileName.ToString(), @"^(/[^/:*?<>""|]+)+$|^(([a-zA-Z" +
+                                "àáâãäåăćĉċčçèéêëēĕėěğĝġĥìíîïĩĭĵĺñ" +
+                                "ńňòóôõöōŏőŕřśŝšşùúûüũūŭűŵŷýÿźżžÀÁÂÃÄÅĂ" +
+                                "ßĆĈĊČÇÈÉÊËĒĔĖĚĞĜĠĤÌÍÎÏĨĬĹĴ" +
+                                "ÑŃŇÒÓÔÕÖŌŎŐŔŘŚŜŠŞÙÚÛÜŨŪŬŰŴŶÝŸŹŻŽ]" +
+                                "\\:)|(\\\\))(\\\\{1}|((\\\\{1})[^\\\\]([^/:*?<>\"|]*))+)$"))
+                        {
+                            XtraMessageBox.Show("Invalid characters in database path field");
+                            return;
+                        }
+
+                        dPathText.Text = theD.FileName.ToString();
+                    }
                 }
             }
             catch
@@ -347,6 +349,7 @@ namespace Agnitio
                 catch
                 {
                     XtraMessageBox.Show("Unable to update configuration data");
+                    conn.Close();
                     return;
                 }
 

@@ -54,8 +54,8 @@ namespace Agnitio
                         // the count below is zero even for a genuine report.
                         string reportHash = BitConverter.ToString(hashBytes);
 
-                        // New=False opens an existing database file and does not create a new one.
-                        SQLiteConnection cn = new SQLiteConnection("Data Source=" + dPath + ";Version=3;New=False;Compress=True");
+                        // FailIfMissing=True opens an existing database file and does not create a new one.
+                        SQLiteConnection cn = new SQLiteConnection("Data Source=" + dPath + ";Version=3;New=False;Compress=True;FailIfMissing=True");
                         // The count is checked first so that an unknown hash gets its own message,
                         // instead of the detail queries below returning null.
                         string countSql = "SELECT count(*) FROM verifyReport WHERE ReportHash = @reportHash";
@@ -75,6 +75,7 @@ namespace Agnitio
                             catch
                             {
                                 XtraMessageBox.Show("Could not connect to the report verification database");
+                                return;
                             }
 
                             // For count(*), System.Data.SQLite returns an Int64, so the result is
@@ -148,17 +149,18 @@ namespace Agnitio
         }
 
         /// <summary>
-        /// Setting Handled stops the key from reaching amAppProf.
+        /// An application name is typed under the same rule as when it was created. Setting
+        /// Handled stops any other key from reaching amAppProf.
         /// </summary>
         void amAppProf_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!System.Text.RegularExpressions.Regex.IsMatch(e.KeyChar.ToString(), "^ . $")) e.Handled = true;
+            if (!System.Text.RegularExpressions.Regex.IsMatch(e.KeyChar.ToString(), checklistEditor.QuestionRule)) e.Handled = true;
         }
 
         //Function that loads the select applications evaluation results as a chart (2 to 5 versions)
         void loadGraph1()
         {
-            SQLiteConnection cn = new SQLiteConnection("Data Source=" + dPath + ";Version=3;New=False;Compress=True");
+            SQLiteConnection cn = new SQLiteConnection("Data Source=" + dPath + ";Version=3;New=False;Compress=True;FailIfMissing=True");
 
             if (amAppProf.Text == "")
             {
@@ -601,6 +603,10 @@ namespace Agnitio
                     // This catch covers the queries, the integer conversions and the chart
                     // building in every branch above.
                     XtraMessageBox.Show("Unable to retrieve values from the database");
+                }
+                finally
+                {
+                    cn.Close();
                 }
             }
         }

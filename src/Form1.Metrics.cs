@@ -40,7 +40,7 @@ namespace Agnitio
                 }
             appDText1.Visible = appDText2.Visible = appDText3.Visible = appDText4.Visible = false;
 
-            SQLiteConnection cn = new SQLiteConnection("Data Source=" + dPath + ";Version=3;New=False;Compress=True");
+            SQLiteConnection cn = new SQLiteConnection("Data Source=" + dPath + ";Version=3;New=False;Compress=True;FailIfMissing=True");
             try
             {
                 cn.Open();

@@ -85,7 +85,7 @@ namespace Agnitio
                     reportHash = BitConverter.ToString(hashAlg.ComputeHash(reportStream));
                 }
 
-                using (SQLiteConnection cn = new SQLiteConnection("Data Source=" + dPath + ";Version=3;New=False;Compress=True"))
+                using (SQLiteConnection cn = new SQLiteConnection("Data Source=" + dPath + ";Version=3;New=False;Compress=True;FailIfMissing=True"))
                 {
                     cn.Open();
                     SQLiteCommand cmd = new SQLiteCommand("INSERT INTO verifyReport (ReportHash, ApplicationName, ReviewerName, AppVersion, ReportDate) VALUES (@reportHash, @application, @reviewer, @version, @date)", cn);

@@ -248,7 +248,7 @@ namespace Agnitio
         {
 
             SQLiteConnection sconnection =
-              new SQLiteConnection("Data Source=" + dPath + ";Version=3;New=False;Compress=True");
+              new SQLiteConnection("Data Source=" + dPath + ";Version=3;New=False;Compress=True;FailIfMissing=True");
 
             try
             {
@@ -328,7 +328,7 @@ namespace Agnitio
 
         private void rAppProf_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!Regex.IsMatch(e.KeyChar.ToString(), @"^ . $"))
+            if (!Regex.IsMatch(e.KeyChar.ToString(), checklistEditor.QuestionRule))
                 e.Handled = true;
         }
 
@@ -497,114 +497,120 @@ namespace Agnitio
                 catch
                 {
                     XtraMessageBox.Show("Unable to open connection to the database");
+                    return;
                 }
-                //Now we need to extract all of the names and so forth and assign them to the labels we have already created.
-                //First we need to ccount how many quesitons there are by pulling out the questions table
-                string historic1 = (string)getnumberofquestions.ExecuteScalar().ToString();
-                // A COUNT(*) result is never null, so this conversion always gets a number, and
-                // zero questions gives an empty report.
-                int numberofquestions = Convert.ToInt32(historic1);
-
-                string historic2 = (string)getreviewername.ExecuteScalar().ToString();
-                rReviewer.Text = historic2;
-
-                string historic3 = (string)getdevname.ExecuteScalar().ToString();
-                rDeveloper.Text = historic3;
-
-                string historic4 = (string)getreviewdate.ExecuteScalar().ToString();
-                rDate.Text = historic4;
-
-                string historic5 = (string)getLOCs.ExecuteScalar().ToString();
-                rLOCBox.Text = historic5;
-
-                string historic6 = (string)getnumberofbugs.ExecuteScalar().ToString();
-                rBugBox.Text = historic6;
-
-                string historic7 = (string)getdensity.ExecuteScalar().ToString();
-                rDefectBox.Text = historic7;
-
-                string historic8 = (string)getnotes.ExecuteScalar().ToString();
-                rNotes.Text = historic8;
-
-                //Now all of the principle data has to be loaded into hte new report datatable.
-                //Set up the datatable.
-
                 try
                 {
-                    // This assumes question numbers run from 1 to the row count of the questions
-                    // table with no gaps. For 3 questions, row 2 reads columns QNo2, YES2, NO2 and
-                    // NA2 from reviews, and Principle and question from questions WHERE QNo = 2.
-                    for (int i = 1; i <= numberofquestions; i++)
+                    //Now we need to extract all of the names and so forth and assign them to the labels we have already created.
+                    //First we need to ccount how many quesitons there are by pulling out the questions table
+                    string historic1 = (string)getnumberofquestions.ExecuteScalar().ToString();
+                    // A COUNT(*) result is never null, so this conversion always gets a number, and
+                    // zero questions gives an empty report.
+                    int numberofquestions = Convert.ToInt32(historic1);
+
+                    string historic2 = Convert.ToString(getreviewername.ExecuteScalar());
+                    rReviewer.Text = historic2;
+
+                    string historic3 = Convert.ToString(getdevname.ExecuteScalar());
+                    rDeveloper.Text = historic3;
+
+                    string historic4 = Convert.ToString(getreviewdate.ExecuteScalar());
+                    rDate.Text = historic4;
+
+                    string historic5 = Convert.ToString(getLOCs.ExecuteScalar());
+                    rLOCBox.Text = historic5;
+
+                    string historic6 = Convert.ToString(getnumberofbugs.ExecuteScalar());
+                    rBugBox.Text = historic6;
+
+                    string historic7 = Convert.ToString(getdensity.ExecuteScalar());
+                    rDefectBox.Text = historic7;
+
+                    string historic8 = Convert.ToString(getnotes.ExecuteScalar());
+                    rNotes.Text = historic8;
+
+                    //Now all of the principle data has to be loaded into hte new report datatable.
+                    //Set up the datatable.
+
+                    try
                     {
-                        // NewRow takes the columns set up above; the row only joins the table when
-                        // Rows.Add runs.
-                        DataRow dr = reportTable.NewRow();
+                        // This assumes question numbers run from 1 to the row count of the questions
+                        // table with no gaps. For 3 questions, row 2 reads columns QNo2, YES2, NO2 and
+                        // NA2 from reviews, and Principle and question from questions WHERE QNo = 2.
+                        for (int i = 1; i <= numberofquestions; i++)
+                        {
+                            // NewRow takes the columns set up above; the row only joins the table when
+                            // Rows.Add runs.
+                            DataRow dr = reportTable.NewRow();
 
-                        //The datagridview is in a datatable so we need to populate it... 
-                        //Get values from the datagrid cells and populate the datatable.
-                        string qnoname = "QNo" + i;
-                        string principlename = "principle" + i;
-                        string questionname = "question" + i;
-                        string yesname = "YES" + i;
-                        string noname = "NO" + i;
-                        string naname = "NA" + i;
+                            //The datagridview is in a datatable so we need to populate it... 
+                            //Get values from the datagrid cells and populate the datatable.
+                            string qnoname = "QNo" + i;
+                            string principlename = "principle" + i;
+                            string questionname = "question" + i;
+                            string yesname = "YES" + i;
+                            string noname = "NO" + i;
+                            string naname = "NA" + i;
 
-                        //Get the QNo
-                        string getqno = "SELECT " + qnoname + " FROM reviews WHERE Application = @Application AND Version = @Version ";
-                        SQLiteCommand gettingqno = new SQLiteCommand(getqno, report);
-                        AddReviewParameters(gettingqno);
+                            //Get the QNo
+                            string getqno = "SELECT " + qnoname + " FROM reviews WHERE Application = @Application AND Version = @Version ";
+                            SQLiteCommand gettingqno = new SQLiteCommand(getqno, report);
+                            AddReviewParameters(gettingqno);
                         
-                        //Get Principle
-                        string sselectprinciple = "SELECT Principle FROM questions WHERE QNo = " + i;
-                        SQLiteCommand sgetprinciple = new SQLiteCommand(sselectprinciple, report);
+                            //Get Principle
+                            string sselectprinciple = "SELECT Principle FROM questions WHERE QNo = " + i;
+                            SQLiteCommand sgetprinciple = new SQLiteCommand(sselectprinciple, report);
                         
-                        //Get question
-                        string getquestion = "SELECT question FROM questions WHERE QNo = " + i;
-                        SQLiteCommand gettingquestion = new SQLiteCommand(getquestion, report);
+                            //Get question
+                            string getquestion = "SELECT question FROM questions WHERE QNo = " + i;
+                            SQLiteCommand gettingquestion = new SQLiteCommand(getquestion, report);
                         
-                        // Get YES
-                        string getyes = "SELECT " + yesname + " FROM reviews WHERE Application = @Application AND Version = @Version ";
-                        SQLiteCommand gettingyes = new SQLiteCommand(getyes, report);
-                        AddReviewParameters(gettingyes);
+                            // Get YES
+                            string getyes = "SELECT " + yesname + " FROM reviews WHERE Application = @Application AND Version = @Version ";
+                            SQLiteCommand gettingyes = new SQLiteCommand(getyes, report);
+                            AddReviewParameters(gettingyes);
                         
-                        //Get NO
-                        string getno = "SELECT " + noname + " FROM reviews WHERE Application = @Application AND Version = @Version ";
-                        SQLiteCommand gettingno = new SQLiteCommand(getno, report);
-                        AddReviewParameters(gettingno);
+                            //Get NO
+                            string getno = "SELECT " + noname + " FROM reviews WHERE Application = @Application AND Version = @Version ";
+                            SQLiteCommand gettingno = new SQLiteCommand(getno, report);
+                            AddReviewParameters(gettingno);
                         
-                        //Get NA
-                        string getna = "SELECT " + naname + " FROM reviews WHERE Application = @Application AND Version = @Version ";
-                        SQLiteCommand gettingna = new SQLiteCommand(getna, report);
-                        AddReviewParameters(gettingna);
+                            //Get NA
+                            string getna = "SELECT " + naname + " FROM reviews WHERE Application = @Application AND Version = @Version ";
+                            SQLiteCommand gettingna = new SQLiteCommand(getna, report);
+                            AddReviewParameters(gettingna);
 
-                        //Populate the datatable in memory. This will be used to update the datagrid.
-                        //QNo
-                        dr["QNo"] = gettingqno.ExecuteScalar().ToString();
-                        //Principle
-                        dr["Principle"] = sgetprinciple.ExecuteScalar().ToString();
-                        //question
-                        dr["question"] = gettingquestion.ExecuteScalar().ToString();
-                        //YES
-                        dr["YES"] = gettingyes.ExecuteScalar().ToString();
-                        //NO
-                        dr["NO"] = gettingno.ExecuteScalar().ToString();
-                        //NA
-                        dr["NA"] = gettingna.ExecuteScalar().ToString();
+                            //Populate the datatable in memory. This will be used to update the datagrid.
+                            //QNo
+                            dr["QNo"] = gettingqno.ExecuteScalar().ToString();
+                            //Principle
+                            dr["Principle"] = sgetprinciple.ExecuteScalar().ToString();
+                            //question
+                            dr["question"] = gettingquestion.ExecuteScalar().ToString();
+                            //YES
+                            dr["YES"] = gettingyes.ExecuteScalar().ToString();
+                            //NO
+                            dr["NO"] = gettingno.ExecuteScalar().ToString();
+                            //NA
+                            dr["NA"] = gettingna.ExecuteScalar().ToString();
 
-                        reportTable.Rows.Add(dr);
+                            reportTable.Rows.Add(dr);
+                        }
+
+                        //Load data from the datatable into the datagrid
+                        kryptonDataGridView3.DataSource = reportTable;
+                        ;
                     }
-
-                    //Load data from the datatable into the datagrid
-                    kryptonDataGridView3.DataSource = reportTable;
-                    ;
+                    catch
+                    {
+                        XtraMessageBox.Show("Unable to load review from the database");
+                    }
                 }
-                catch
+                finally
                 {
-                    XtraMessageBox.Show("Unable to load review from the database");
+                    //Close the database connection
+                    report.Close();
                 }
-                    
-                //Close the database connection
-                report.Close();
                 #endregion
             }
         }

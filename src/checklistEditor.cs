@@ -59,9 +59,9 @@ namespace Agnitio
             kryptonDataGridView2.Columns[2].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
 
             SQLiteConnection m_dbConnection;
-            // New=False means the file is expected to exist already. This connection string does
-            // not add FailIfMissing, unlike the one used when saving.
-            m_dbConnection = new SQLiteConnection("Data Source=" + dPath + ";Version=3;New=False;Compress=True");
+            // New=False means the file is expected to exist already. FailIfMissing makes Open fail
+            // when it does not, as when saving, instead of creating an empty file.
+            m_dbConnection = new SQLiteConnection("Data Source=" + dPath + ";Version=3;New=False;Compress=True;FailIfMissing=True");
             string query = "SELECT question, Principle, QNo FROM questions";
 
             try
@@ -89,8 +89,8 @@ namespace Agnitio
             }
             catch
             {
-                // If the fill fails, this early return leaves the connection open.
                 XtraMessageBox.Show("Unable to populate the checklist grid");
+                m_dbConnection.Close();
                 return;
             }
             m_dbConnection.Close();
@@ -103,6 +103,7 @@ namespace Agnitio
             int result = 0;
             int result2 = 0;
             int question_char_error = 0;
+            int rows_not_updated = 0;
 
             foreach (DataGridViewRow row in kryptonDataGridView2.Rows)
             {
@@ -113,7 +114,7 @@ namespace Agnitio
                 // Every row must have a number, principle and question before anything is written.
                 // The first blank row stops the save, but earlier rows have already been written
                 // and stay updated.
-                if ((c1.Value.ToString() == "") || (c2.Value.ToString() == "") || (c3.Value.ToString() == ""))
+                if ((Convert.ToString(c1.Value) == "") || (Convert.ToString(c2.Value) == "") || (Convert.ToString(c3.Value) == ""))
                 {
                     XtraMessageBox.Show("One or more questions have been left blank");
                     return;
@@ -186,21 +187,29 @@ namespace Agnitio
                         // new text while questionInfo keeps the old.
                         result = updateCommand.ExecuteNonQuery();
                         result2 = updateCommand2.ExecuteNonQuery();
+                        if (result < 1 || result2 < 1)
+                        {
+                            rows_not_updated = rows_not_updated + 1;
+                        }
                     }
                     catch
                     {
                         XtraMessageBox.Show("Unable to update data in the questions table");
+                        m_dbConnection.Close();
                         return;
                     }
                     m_dbConnection.Close();
                 }
             }
-            // The character error takes priority in the message. Otherwise success is judged only
-            // from the counts of the last row written, so a QNo that matches nothing is reported
-            // only when it is the last row.
+            // The character error takes priority in the message. Otherwise success needs every row
+            // written to have updated both tables, so a QNo that matches nothing is reported.
             if (question_char_error > 0)
             {
                 XtraMessageBox.Show("Invalid characters in one or more checklist question fields");
+            }
+            else if (rows_not_updated > 0)
+            {
+                XtraMessageBox.Show("Unable to update data in the questions table");
             }
             else if (result >= 1 && result2 >= 1)
             {

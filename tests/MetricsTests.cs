@@ -70,6 +70,7 @@ namespace Agnitio.Tests
             {
                 var app = TestHost.Find<ComboBoxEdit>(form, "amAppProf");
                 var load = TestHost.Find<SimpleButton>(form, "loadMetrics");
+                Assert.False(ProfileTests.Press(app, 'S') || ProfileTests.Press(app, '\b'));
                 load.PerformClick();
                 Assert.Equal(new[] { "Please select an application first" }, XtraMessageBox.Shown);
 

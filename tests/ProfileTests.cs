@@ -106,7 +106,7 @@ namespace Agnitio.Tests
             finally { form.Close(); }
         }
 
-        static bool Press(Control c, char key)
+        internal static bool Press(Control c, char key)
         {
             var e = new KeyPressEventArgs(key);
             typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { e });

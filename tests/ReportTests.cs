@@ -118,6 +118,27 @@ namespace Agnitio.Tests
         }
 
         [Fact]
+        public void A_review_no_longer_in_the_database_or_a_missing_database_gives_a_message()
+        {
+            var form = StartWithReview();
+            try
+            {
+                View(form);
+                TestHost.Exec(Form1.dPath, "UPDATE reviews SET Version = '1.1'");
+                TestHost.Find<SimpleButton>(form, "viewReport").PerformClick();
+                Assert.Equal(new[] { "Unable to load review from the database" }, XtraMessageBox.Shown);
+                Assert.Equal("", TestHost.Find<TextEdit>(form, "rReviewer").Text);
+
+                string missing = Path.Combine(Form1.progPath, "Agnitio", "moved.s3db");
+                Form1.dPath = missing;
+                Verify(form, Path.Combine(Form1.rPath, "blank.html"));
+                Assert.Equal("Could not connect to the report verification database", XtraMessageBox.Shown.Last());
+                Assert.False(File.Exists(missing));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void Without_a_viewed_report_or_a_valid_path_nothing_is_done()
         {
             var form = StartWithReview();
