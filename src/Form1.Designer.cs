@@ -900,22 +900,22 @@ namespace Agnitio
             this.xtraTabPage7.Name = "xtraTabPage7";
             this.xtraTabPage7.Size = new System.Drawing.Size(754, 627);
             this.xtraTabPage7.Text = "View report";
-            InitializeComponentPart2();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            InitializeComponentReviewStartAndProfiles();
+            InitializeComponentMetricsPanels();
+            InitializeComponentScanAndViewReport();
             InitializeComponentReview();
             InitializeComponentProfiles();
             InitializeComponentReports();
             InitializeComponentMetrics();
             InitializeComponentGuidance();
-            InitializeComponentPart7();
+            InitializeComponentEndInit();
         }
 
         #endregion
 
 
 
-        private void InitializeComponentPart5()
+        private void InitializeComponentMetricsPanels()
         {
             // 
             // appDNoText2

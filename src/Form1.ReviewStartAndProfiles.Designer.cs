@@ -19,7 +19,7 @@ namespace Agnitio
         /// Every control field must already be constructed before this runs, or its property
         /// assignments throw NullReferenceException.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeComponentReviewStartAndProfiles()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             // 

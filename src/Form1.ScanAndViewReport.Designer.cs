@@ -2,7 +2,7 @@ namespace Agnitio
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        void InitializeComponentPart6()
+        void InitializeComponentScanAndViewReport()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();

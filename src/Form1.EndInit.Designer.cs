@@ -2,7 +2,7 @@ namespace Agnitio
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart7()
+        private void InitializeComponentEndInit()
         {
             groupControl6.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(vAppProf.Properties)).EndInit();
