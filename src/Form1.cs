@@ -51,7 +51,7 @@ namespace Agnitio
 
             // This is read after GetProfName, so it uses whatever that call leaves in
             // vApplicationName.
-            string sapp = vApplicationName.Text.ToString();
+            string sapp = vApplicationName.Text;
 
             // The outer catch covers anything the inner handlers do not, such as building the
             // connection or the refresh block's setup.
@@ -363,8 +363,8 @@ namespace Agnitio
         {
             // Every review query filters on the same two values as typed in the combos, so rows
             // are matched on both application and version.
-            command.Parameters.AddWithValue("@Application", rAppProf.Text.ToString());
-            command.Parameters.AddWithValue("@Version", rVersion.Text.ToString());
+            command.Parameters.AddWithValue("@Application", rAppProf.Text);
+            command.Parameters.AddWithValue("@Version", rVersion.Text);
         }
         
         /// <summary>
@@ -382,13 +382,13 @@ namespace Agnitio
             DataColumn dtQNo = new DataColumn("QNo");
             dtQNo.DataType = System.Type.GetType("System.String");
             DataColumn dtPrinciple = new DataColumn("Principle");
-            dtPrinciple.DataType = System.Type.GetType("System.String"); ;
+            dtPrinciple.DataType = System.Type.GetType("System.String");
             DataColumn dtQuestion = new DataColumn("question");
             dtQuestion.DataType = System.Type.GetType("System.String");
             DataColumn dtYes = new DataColumn("YES");
             dtYes.DataType = System.Type.GetType("System.String");
             DataColumn dtNo = new DataColumn("NO");
-            dtNo.DataType = System.Type.GetType("System.String"); ;
+            dtNo.DataType = System.Type.GetType("System.String");
             DataColumn dtNa = new DataColumn("NA");
             dtNa.DataType = System.Type.GetType("System.String");
 
@@ -503,31 +503,23 @@ namespace Agnitio
                 {
                     //Now we need to extract all of the names and so forth and assign them to the labels we have already created.
                     //First we need to ccount how many quesitons there are by pulling out the questions table
-                    string historic1 = (string)getnumberofquestions.ExecuteScalar().ToString();
                     // A COUNT(*) result is never null, so this conversion always gets a number, and
                     // zero questions gives an empty report.
-                    int numberofquestions = Convert.ToInt32(historic1);
+                    int numberofquestions = Convert.ToInt32(getnumberofquestions.ExecuteScalar().ToString());
 
-                    string historic2 = Convert.ToString(getreviewername.ExecuteScalar());
-                    rReviewer.Text = historic2;
+                    rReviewer.Text = Convert.ToString(getreviewername.ExecuteScalar());
 
-                    string historic3 = Convert.ToString(getdevname.ExecuteScalar());
-                    rDeveloper.Text = historic3;
+                    rDeveloper.Text = Convert.ToString(getdevname.ExecuteScalar());
 
-                    string historic4 = Convert.ToString(getreviewdate.ExecuteScalar());
-                    rDate.Text = historic4;
+                    rDate.Text = Convert.ToString(getreviewdate.ExecuteScalar());
 
-                    string historic5 = Convert.ToString(getLOCs.ExecuteScalar());
-                    rLOCBox.Text = historic5;
+                    rLOCBox.Text = Convert.ToString(getLOCs.ExecuteScalar());
 
-                    string historic6 = Convert.ToString(getnumberofbugs.ExecuteScalar());
-                    rBugBox.Text = historic6;
+                    rBugBox.Text = Convert.ToString(getnumberofbugs.ExecuteScalar());
 
-                    string historic7 = Convert.ToString(getdensity.ExecuteScalar());
-                    rDefectBox.Text = historic7;
+                    rDefectBox.Text = Convert.ToString(getdensity.ExecuteScalar());
 
-                    string historic8 = Convert.ToString(getnotes.ExecuteScalar());
-                    rNotes.Text = historic8;
+                    rNotes.Text = Convert.ToString(getnotes.ExecuteScalar());
 
                     //Now all of the principle data has to be loaded into hte new report datatable.
                     //Set up the datatable.
@@ -546,8 +538,6 @@ namespace Agnitio
                             //The datagridview is in a datatable so we need to populate it... 
                             //Get values from the datagrid cells and populate the datatable.
                             string qnoname = "QNo" + i;
-                            string principlename = "principle" + i;
-                            string questionname = "question" + i;
                             string yesname = "YES" + i;
                             string noname = "NO" + i;
                             string naname = "NA" + i;
@@ -599,7 +589,6 @@ namespace Agnitio
 
                         //Load data from the datatable into the datagrid
                         kryptonDataGridView3.DataSource = reportTable;
-                        ;
                     }
                     catch
                     {
