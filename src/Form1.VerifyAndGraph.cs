@@ -173,8 +173,6 @@ namespace Agnitio
                 string blPath = rPath + "\\blank.html";
                 webBrowser1.Url = new Uri(blPath);
 
-                string amAppProfomboItem = amAppProf.Text; 
-
                 try
                 {
                     cn.Open();
@@ -191,7 +189,7 @@ namespace Agnitio
                     // plotted leftmost. For example, if the versions are 3, 2 and 1, then Rows[2]
                     // holds version 1 and becomes the first point.
                     SQLiteCommand cmd = new SQLiteCommand("SELECT LinesOfCode FROM reviews WHERE Application = @application ORDER BY Version DESC LIMIT 5", cn);
-                    cmd.Parameters.AddWithValue("@application", amAppProfomboItem);
+                    cmd.Parameters.AddWithValue("@application", amAppProf.Text);
                     SQLiteDataAdapter SDA = new SQLiteDataAdapter(cmd);
                     DataSet DS = new DataSet();
                     SDA.Fill(DS, "Data");
@@ -247,7 +245,7 @@ namespace Agnitio
                         // row i here belongs to the same review as row i in DS. If either ordering
                         // changes, version labels and line counts no longer match.
                         SQLiteCommand cmd2 = new SQLiteCommand("SELECT Version FROM reviews WHERE Application = @application ORDER BY Version DESC LIMIT 5", cn);
-                        cmd2.Parameters.AddWithValue("@application", amAppProfomboItem);
+                        cmd2.Parameters.AddWithValue("@application", amAppProf.Text);
                         SQLiteDataAdapter SDA2 = new SQLiteDataAdapter(cmd2);
                         DataSet DS2 = new DataSet();
                         SDA2.Fill(DS2, "Data2");
@@ -265,8 +263,7 @@ namespace Agnitio
                             int locVal1Int = System.Convert.ToInt32(linesOfCode1);
 
                             // Array to hold values
-                            int[] arr = { locValInt, locVal1Int };
-                            int[] dataArray = arr;
+                            int[] dataArray = { locValInt, locVal1Int };
 
                             // The chart image is 352 by 118 pixels.
                             LineChart chart = new LineChart(352, 118);
@@ -300,13 +297,13 @@ namespace Agnitio
                             webBrowser1.Navigate(new Uri(chartUrl));
 
                             appVText1.Visible = true;
-                            appVText1.Text = "v" + appVersion.ToString();
+                            appVText1.Text = "v" + appVersion;
                             appVNoText1.Visible = true;
-                            appVNoText1.Text = locValInt.ToString() ?? "";
+                            appVNoText1.Text = locValInt.ToString();
                             appVText2.Visible = true;
-                            appVText2.Text = "v" + appVersion1.ToString();
+                            appVText2.Text = "v" + appVersion1;
                             appVNoText2.Visible = true;
-                            appVNoText2.Text = locVal1Int.ToString() ?? "";
+                            appVNoText2.Text = locVal1Int.ToString();
                             // Slots 3 to 5 are hidden and cleared so that labels left over from an
                             // earlier application with more versions do not stay visible.
                             appVText3.Visible = false;
@@ -338,7 +335,7 @@ namespace Agnitio
 
 
                         SQLiteCommand cmd2 = new SQLiteCommand("SELECT Version FROM reviews WHERE Application = @application ORDER BY Version DESC LIMIT 5", cn);
-                        cmd2.Parameters.AddWithValue("@application", amAppProfomboItem);
+                        cmd2.Parameters.AddWithValue("@application", amAppProf.Text);
                         SQLiteDataAdapter SDA2 = new SQLiteDataAdapter(cmd2);
                         DataSet DS2 = new DataSet();
                         SDA2.Fill(DS2, "Data2");
@@ -355,8 +352,7 @@ namespace Agnitio
                             int locVal2Int = System.Convert.ToInt32(linesOfCode2);
 
                             // Array to hold values
-                            int[] arr = { locValInt, locVal1Int, locVal2Int };
-                            int[] dataArray = arr;
+                            int[] dataArray = { locValInt, locVal1Int, locVal2Int };
 
                             LineChart chart = new LineChart(352, 118);
                             
@@ -380,17 +376,17 @@ namespace Agnitio
                             webBrowser1.Navigate(new Uri(chartUrl));
 
                             appVText1.Visible = true;
-                            appVText1.Text = "v" + appVersion.ToString();
+                            appVText1.Text = "v" + appVersion;
                             appVNoText1.Visible = true;
-                            appVNoText1.Text = locValInt.ToString() ?? "";
+                            appVNoText1.Text = locValInt.ToString();
                             appVText2.Visible = true;
-                            appVText2.Text = "v" + appVersion1.ToString();
+                            appVText2.Text = "v" + appVersion1;
                             appVNoText2.Visible = true;
-                            appVNoText2.Text = locVal1Int.ToString() ?? "";
+                            appVNoText2.Text = locVal1Int.ToString();
                             appVText3.Visible = true;
-                            appVText3.Text = "v" + appVersion2.ToString();
+                            appVText3.Text = "v" + appVersion2;
                             appVNoText3.Visible = true;
-                            appVNoText3.Text = locVal2Int.ToString() ?? "";
+                            appVNoText3.Text = locVal2Int.ToString();
                             appVText4.Visible = false;
                             appVText4.Text = "";
                             appVNoText4.Visible = false;
@@ -417,7 +413,7 @@ namespace Agnitio
 
 
                         SQLiteCommand cmd2 = new SQLiteCommand("SELECT Version FROM reviews WHERE Application = @application ORDER BY Version DESC LIMIT 5", cn);
-                        cmd2.Parameters.AddWithValue("@application", amAppProfomboItem);
+                        cmd2.Parameters.AddWithValue("@application", amAppProf.Text);
                         SQLiteDataAdapter SDA2 = new SQLiteDataAdapter(cmd2);
                         DataSet DS2 = new DataSet();
                         SDA2.Fill(DS2, "Data2");
@@ -436,8 +432,7 @@ namespace Agnitio
                             int locVal3Int = System.Convert.ToInt32(linesOfCode3);
 
                             // Array to hold values
-                            int[] arr = { locValInt, locVal1Int, locVal2Int, locVal3Int };
-                            int[] dataArray = arr;
+                            int[] dataArray = { locValInt, locVal1Int, locVal2Int, locVal3Int };
 
                             LineChart chart = new LineChart(352, 118);
  
@@ -463,21 +458,21 @@ namespace Agnitio
                             webBrowser1.Navigate(new Uri(chartUrl));
 
                             appVText1.Visible = true;
-                            appVText1.Text = "v" + appVersion.ToString();
+                            appVText1.Text = "v" + appVersion;
                             appVNoText1.Visible = true;
-                            appVNoText1.Text = locValInt.ToString() ?? "";
+                            appVNoText1.Text = locValInt.ToString();
                             appVText2.Visible = true;
-                            appVText2.Text = "v" + appVersion1.ToString();
+                            appVText2.Text = "v" + appVersion1;
                             appVNoText2.Visible = true;
-                            appVNoText2.Text = locVal1Int.ToString() ?? "";
+                            appVNoText2.Text = locVal1Int.ToString();
                             appVText3.Visible = true;
-                            appVText3.Text = "v" + appVersion2.ToString();
+                            appVText3.Text = "v" + appVersion2;
                             appVNoText3.Visible = true;
-                            appVNoText3.Text = locVal2Int.ToString() ?? "";
+                            appVNoText3.Text = locVal2Int.ToString();
                             appVText4.Visible = true;
-                            appVText4.Text = "v" + appVersion3.ToString();
+                            appVText4.Text = "v" + appVersion3;
                             appVNoText4.Visible = true;
-                            appVNoText4.Text = locVal3Int.ToString() ?? "";
+                            appVNoText4.Text = locVal3Int.ToString();
                             appVText5.Visible = false;
                             appVText5.Text = "";
                             appVNoText5.Visible = false;
@@ -500,7 +495,7 @@ namespace Agnitio
 
 
                        SQLiteCommand cmd2 = new SQLiteCommand("SELECT Version FROM reviews WHERE Application = @application ORDER BY Version DESC LIMIT 5", cn);
-                       cmd2.Parameters.AddWithValue("@application", amAppProfomboItem);
+                       cmd2.Parameters.AddWithValue("@application", amAppProf.Text);
                        SQLiteDataAdapter SDA2 = new SQLiteDataAdapter(cmd2);
                        DataSet DS2 = new DataSet();
                        SDA2.Fill(DS2, "Data2");
@@ -521,8 +516,7 @@ namespace Agnitio
                            int locVal4Int = System.Convert.ToInt32(linesOfCode4);
 
                            // Array to hold values
-                           int[] arr = { locValInt, locVal1Int, locVal2Int, locVal3Int, locVal4Int };
-                           int[] dataArray = arr;
+                           int[] dataArray = { locValInt, locVal1Int, locVal2Int, locVal3Int, locVal4Int };
 
                            LineChart chart = new LineChart(352, 118);
                             
@@ -551,37 +545,37 @@ namespace Agnitio
                            webBrowser1.Url = new Uri(chartUrl);
 
                            appVText1.Visible = true;
-                           appVText1.Text = "v" + appVersion.ToString();
+                           appVText1.Text = "v" + appVersion;
                            appVNoText1.Visible = true;
-                           appVNoText1.Text = locValInt.ToString() ?? "";
+                           appVNoText1.Text = locValInt.ToString();
                            appVText2.Visible = true;
-                           appVText2.Text = "v" + appVersion1.ToString();
+                           appVText2.Text = "v" + appVersion1;
                            appVNoText2.Visible = true;
-                           appVNoText2.Text = locVal1Int.ToString() ?? "";
+                           appVNoText2.Text = locVal1Int.ToString();
                            appVText3.Visible = true;
-                           appVText3.Text = "v" + appVersion2.ToString();
+                           appVText3.Text = "v" + appVersion2;
                            appVNoText3.Visible = true;
-                           appVNoText3.Text = locVal2Int.ToString() ?? "";
+                           appVNoText3.Text = locVal2Int.ToString();
                            appVText4.Visible = true;
-                           appVText4.Text = "v" + appVersion3.ToString();
+                           appVText4.Text = "v" + appVersion3;
                            appVNoText4.Visible = true;
-                           appVNoText4.Text = locVal3Int.ToString() ?? "";
+                           appVNoText4.Text = locVal3Int.ToString();
                            appVText5.Visible = true;
-                           appVText5.Text = "v" + appVersion4.ToString();
+                           appVText5.Text = "v" + appVersion4;
                            appVNoText5.Visible = true;
-                           appVNoText5.Text = locVal4Int.ToString() ?? "";
+                           appVNoText5.Text = locVal4Int.ToString();
                             //Lines of Code Text
                            appDText1.Visible = true;
                            appDNoText1.Visible = true;
-                           appDNoText1.Text = "v" + appVersion.ToString();
+                           appDNoText1.Text = "v" + appVersion;
                            appDNoText5.Visible = true;
-                           appDNoText5.Text = "v" + appVersion1.ToString();
+                           appDNoText5.Text = "v" + appVersion1;
                            appDNoText9.Visible = true;
-                           appDNoText9.Text = "v" + appVersion2.ToString();
+                           appDNoText9.Text = "v" + appVersion2;
                            appDNoText13.Visible = true;
-                           appDNoText13.Text = "v" + appVersion3.ToString();
+                           appDNoText13.Text = "v" + appVersion3;
                            appDNoText17.Visible = true;
-                           appDNoText17.Text = "v" + appVersion4.ToString();
+                           appDNoText17.Text = "v" + appVersion4;
                        }
                        else
                        {
