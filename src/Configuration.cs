@@ -39,7 +39,7 @@ namespace Agnitio
         /// Read once when the form is created, so a later change to Form1.progPath is not seen
         /// here.
         /// </summary>
-        string progPathText = Form1.progPath.ToString();
+        string progPathText = Form1.progPath;
 
 		public configuration()
 		{
@@ -225,10 +225,10 @@ namespace Agnitio
         {
             // Fields are filled only when both paths are set; otherwise both stay empty and the
             // user is warned.
-            if (Form1.dPath.ToString() != "" && Form1.rPath.ToString() != "")
+            if (Form1.dPath != "" && Form1.rPath != "")
             {
-                dPathText.Text = Form1.dPath.ToString();
-                rPathText.Text = Form1.rPath.ToString();
+                dPathText.Text = Form1.dPath;
+                rPathText.Text = Form1.rPath;
             }
             else
             {
@@ -253,24 +253,24 @@ namespace Agnitio
         {
             try
             {
-                using (OpenFileDialog theD = new OpenFileDialog())
+                using (OpenFileDialog dialog = new OpenFileDialog())
                 {
-                    theD.Title = "Please select a database file";
-                    theD.Filter = "SQLite Files|*.s3db";
+                    dialog.Title = "Please select a database file";
+                    dialog.Filter = "SQLite Files|*.s3db";
                     // Browsing starts in the Agnitio folder under the program path.
-                    theD.InitialDirectory = progPathText + "\\Agnitio";
-                    theD.AddExtension = true;
-                    theD.CheckFileExists = true;
-                    theD.CheckPathExists = true;
+                    dialog.InitialDirectory = progPathText + "\\Agnitio";
+                    dialog.AddExtension = true;
+                    dialog.CheckFileExists = true;
+                    dialog.CheckPathExists = true;
 
                     // The file must start with a drive letter and colon, or with a backslash, and no
                     // segment may hold / : * ? < > " |. For example, C:\Data\list.s3db passes. A path
                     // rooted at / with / between its parts passes too when no part holds : * ? < > " |,
                     // for example /home/user/list.s3db. On rejection the text box keeps its old value.
-                    if (theD.ShowDialog() == DialogResult.OK)
+                    if (dialog.ShowDialog() == DialogResult.OK)
                     {
                         //There are invalid characters in the path of the database file
-                        if (!Regex.IsMatch(theD.FileName.ToString(), @"^(/[^/:*?<>""|]+)+$|^(([a-zA-Z" +
+                        if (!Regex.IsMatch(dialog.FileName, @"^(/[^/:*?<>""|]+)+$|^(([a-zA-Z" +
                                 "àáâãäåăćĉċčçèéêëēĕėěğĝġĥìíîïĩĭĵĺñ" +
                                 "ńňòóôõöōŏőŕřśŝšşùúûüũūŭűŵŷýÿźżžÀÁÂÃÄÅĂ" +
                                 "ßĆĈĊČÇÈÉÊËĒĔĖĚĞĜĠĤÌÍÎÏĨĬĹĴ" +
@@ -281,7 +281,7 @@ namespace Agnitio
                             return;
                         }
 
-                        dPathText.Text = theD.FileName.ToString();
+                        dPathText.Text = dialog.FileName;
                     }
                 }
             }
@@ -299,7 +299,7 @@ namespace Agnitio
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
                 //There are invalid characters in the path of the report folder
-                if (!Regex.IsMatch(folderBrowserDialog1.SelectedPath.ToString(), @"^(/[^/:*?<>""|]+)+$|^(([a-zA-Z" +
+                if (!Regex.IsMatch(folderBrowserDialog1.SelectedPath, @"^(/[^/:*?<>""|]+)+$|^(([a-zA-Z" +
                         "àáâãäåăćĉċčçèéêëēĕėěğĝġĥìíîïĩĭĵĺñ" +
                         "ńňòóôõöōŏőŕřśŝšşùúûüũūŭűŵŷýÿźżžÀÁÂÃÄÅĂ" +
                         "ßĆĈĊČÇÈÉÊËĒĔĖĚĞĜĠĤÌÍÎÏĨĬĹĴ" +

@@ -17,16 +17,16 @@ namespace Agnitio
         {
             try
             {
-                OpenFileDialog theD = new OpenFileDialog();
-                theD.Title = "Please select a report to verify";
-                theD.Filter = "PDF Files|*.pdf";
-                theD.InitialDirectory = rPath;
-                theD.CheckFileExists = true;
-                theD.CheckPathExists = true;
+                OpenFileDialog dialog = new OpenFileDialog();
+                dialog.Title = "Please select a report to verify";
+                dialog.Filter = "PDF Files|*.pdf";
+                dialog.InitialDirectory = rPath;
+                dialog.CheckFileExists = true;
+                dialog.CheckPathExists = true;
 
-                if (theD.ShowDialog() == DialogResult.OK)
+                if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    reportPath.Text = theD.FileName;
+                    reportPath.Text = dialog.FileName;
                 }
             }
             catch

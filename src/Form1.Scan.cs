@@ -18,10 +18,10 @@ namespace Agnitio
         {
             try
             {
-                FolderBrowserDialog theD = new FolderBrowserDialog();
-                theD.Description = "Please select the folder of the code to scan";
-                if (theD.ShowDialog() == DialogResult.OK)
-                    loadCodeTree(theD.SelectedPath);
+                FolderBrowserDialog dialog = new FolderBrowserDialog();
+                dialog.Description = "Please select the folder of the code to scan";
+                if (dialog.ShowDialog() == DialogResult.OK)
+                    loadCodeTree(dialog.SelectedPath);
             }
             catch
             {

@@ -28,10 +28,10 @@ namespace Agnitio
         {
             // Both paths must be non-empty before the grid loads. If either is blank, the form
             // opens with an empty grid.
-            if (Form1.dPath.ToString() != "" && Form1.rPath.ToString()!="")
+            if (Form1.dPath != "" && Form1.rPath!="")
             {
-                dPath = Form1.dPath.ToString();
-                rPath = Form1.rPath.ToString();
+                dPath = Form1.dPath;
+                rPath = Form1.rPath;
             }
             else
             {
