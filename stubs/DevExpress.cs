@@ -218,6 +218,12 @@ namespace DevExpress.XtraEditors
         public ComboBoxEdit() { properties.Owner = this; }
         public RepositoryItemComboBox Properties { get { return properties; } }
         public object EditValue { get { return Text; } set { Text = value == null ? "" : value.ToString(); } }
+        /// <summary>A text that is not the chosen item's leaves no item chosen, so choosing any item again fills the field.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { if (SelectedIndex >= 0 && value != GetItemText(SelectedItem)) SelectedIndex = -1; base.Text = value; }
+        }
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }

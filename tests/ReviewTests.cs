@@ -58,6 +58,8 @@ namespace Agnitio.Tests
                     Assert.Equal("", TestHost.Find<TextEdit>(form, name).Text);
                 Assert.Equal("", TestHost.Find<ComboBoxEdit>(form, "AppProf").Text);
                 Assert.Equal("", TestHost.Find<DateEdit>(form, "Date").Text);
+                TestHost.Find<ComboBoxEdit>(form, "AppProf").SelectedItem = "Payroll";
+                Assert.Equal("Payroll", TestHost.Find<ComboBoxEdit>(form, "AppProf").Text);
             }
             finally { form.Close(); }
         }
